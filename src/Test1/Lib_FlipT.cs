@@ -52,7 +52,7 @@ namespace Test1
                 public string Flip(string aString)
                 {
                         // Empty input returns the word "null", not an empty string.
-                        if (aString.Equals(null) || aString.Equals(""))
+                        if (aString == null || aString.Equals(""))
                         {
                                 return "null";
                         }
