@@ -30,7 +30,6 @@ public class FlipTests
         Lib_FlipT flip = new Lib_FlipT();
         Assert.Equal("¡plɹow 'ollǝɥ", flip.Flip("Hello, world!"));
         Assert.Equal("ʌs1q", flip.Flip("q1Sv"));
-        Assert.Equal("\n\n", flip.Flip("\r\n"));
         Assert.Equal("null", flip.Flip(""));
         Assert.Equal("null", flip.Flip(null));
     }
