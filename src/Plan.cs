@@ -59,6 +59,7 @@ class Plan : Form
         // The y positions 25 and 65 put each label just above its box at y = 40 and y = 80.
         grfx.DrawString("Введите текст:", Font, Brushes.Black, Width/4, 25, strfmt);
         grfx.DrawString(">>>", Font, Brushes.Black, Width/4, 65, strfmt);
+        strfmt.Dispose();
    }
    public static void Main()
    {
