@@ -6,32 +6,32 @@ using Test1;
 
 class Plan : Form
 {
-    private Button Rezult = new Button();
-    private TextBox tb = new TextBox();
-    private TextBox tb1 = new TextBox();
+    private Button flipButton = new Button();
+    private TextBox inputBox = new TextBox();
+    private TextBox resultBox = new TextBox();
     public Plan()
     {
         Text = "Text_Flip";
         Width = 300;
         Height = 250;
-        tb.Text = "";
+        inputBox.Text = "";
         // Width is still 300 here, so both boxes are 150 wide and start at x = 75, centred under
         // the labels drawn in OnPaint.
-        tb.Width = Width/2;
-        tb.Height = 15;
-        tb.Location = new Point(Width/4, 40);
-        Controls.Add(tb);
-        tb1.Text = "";
-        tb1.Width = Width/2;
-        tb1.Height = 15;
-        tb1.Location = new Point(Width/4, 80);
-        Controls.Add(tb1);
-        Rezult.Text = "Перевернуть";
-        Rezult.Width = 100;
-        Rezult.FlatStyle = FlatStyle.Flat;
-        Rezult.Location = new Point(Width/4, 140);
-        Controls.Add(Rezult);
-        Rezult.Click += new System.EventHandler(Rezult_Click);
+        inputBox.Width = Width/2;
+        inputBox.Height = 15;
+        inputBox.Location = new Point(Width/4, 40);
+        Controls.Add(inputBox);
+        resultBox.Text = "";
+        resultBox.Width = Width/2;
+        resultBox.Height = 15;
+        resultBox.Location = new Point(Width/4, 80);
+        Controls.Add(resultBox);
+        flipButton.Text = "Перевернуть";
+        flipButton.Width = 100;
+        flipButton.FlatStyle = FlatStyle.Flat;
+        flipButton.Location = new Point(Width/4, 140);
+        Controls.Add(flipButton);
+        flipButton.Click += new System.EventHandler(flipButton_Click);
         // The labels are painted rather than placed as controls, so the form must repaint when
         // resized to keep them drawn.
         ResizeRedraw = true;
@@ -45,10 +45,10 @@ class Plan : Form
     /// A new Lib_FlipT, and with it a new lookup table, is built on every click; the result
     /// replaces whatever the second box held.
     /// </summary>
-    private void Rezult_Click(object sender, EventArgs e)
+    private void flipButton_Click(object sender, EventArgs e)
     {
-        Lib_FlipT pau = new Lib_FlipT();
-        tb1.Text = pau.Flip(tb.Text);
+        Lib_FlipT flipper = new Lib_FlipT();
+        resultBox.Text = flipper.Flip(inputBox.Text);
     }
     protected override void OnPaint(PaintEventArgs pea)
     {
