@@ -59,14 +59,11 @@ namespace Test1
 
                         // переворачиваем строку
                         aString = aString.ToLower();
-                        // charArray is only scratch space; the result is built in flippedString.
-                        char[] charArray = aString.ToCharArray();
-                        int length = aString.Length-1;
                         string flippedString = "";
 
                         // Reading from the last index reverses the order. For example, "ab!" gives
                         // "¡qɐ".
-                        for(int i=length; i>=0; i--)
+                        for(int i=aString.Length-1; i>=0; i--)
                         {
                                 char key = aString[i];
 
@@ -74,9 +71,7 @@ namespace Test1
                                 // Only the first character of a mapped value is used. Characters
                                 // with no entry, such as "l", "s" and digits, pass through
                                 // unchanged after lowercasing.
-                                charArray[length - i] = (flippedCharacter != null) ? flippedCharacter[0] : key;
-
-                                flippedString += charArray[length - i];
+                                flippedString += (flippedCharacter != null) ? flippedCharacter[0] : key;
                         }
 
                         return flippedString;
